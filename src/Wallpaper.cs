@@ -665,8 +665,7 @@ namespace photostand
             }
 
 
-            // The result of ChangeWallpaper is dropped, so callers always see success.
-            return 0;
+            return r;
         }
 
 
@@ -767,7 +766,8 @@ namespace photostand
 
             try
             {
-                xr = XmlReader.Create(configFile);
+                // Opened as a file, not as a URI, so the path is read exactly as the writer wrote it.
+                xr = XmlReader.Create(File.OpenRead(configFile), new XmlReaderSettings { CloseInput = true });
 
                 while (xr.Read())
                 {
@@ -827,10 +827,9 @@ namespace photostand
                 // 初回起動用のデフォルト値
 
                 List<DirectoryInfo> initialList = new List<DirectoryInfo>();
-                // NT 5.1 and later take the Users\Public path, so XP (5.1) also goes down this
-                // branch. Only 5.0 and earlier reach the else.
+                // NT 6.0 (Vista) and later take the Users\Public path; XP and earlier reach the else.
                 if (Environment.OSVersion.Platform == PlatformID.Win32NT
-                    && (Environment.OSVersion.Version.Major > 5 || (Environment.OSVersion.Version.Major == 5 && Environment.OSVersion.Version.Minor >= 1)))
+                    && Environment.OSVersion.Version.Major >= 6)
                 {
                     // Vista, Win7
                     initialList.Add(new DirectoryInfo("C:\\Users\\Public\\Pictures\\Sample Pictures"));
@@ -941,7 +940,8 @@ namespace photostand
 
             try
             {
-                xr = XmlReader.Create(logFile);
+                // Opened as a file, not as a URI, so the path is read exactly as the writer wrote it.
+                xr = XmlReader.Create(File.OpenRead(logFile), new XmlReaderSettings { CloseInput = true });
 
                 while (xr.Read())
                 {

@@ -1,0 +1,81 @@
+/*
+ * Stand-in for the Windows desktop's user32.dll, built as libUSER32.DLL.so and libuser32.dll.so
+ * so that Mono finds it for [DllImport("USER32.DLL")] and [DllImport("user32.dll")].
+ * Windows are the X display's top-level windows; the wallpaper is only reported on stdout.
+ */
+#include <stdio.h>
+#include <string.h>
+#include <X11/Xlib.h>
+
+static Display *display;
+
+static int ignore_error(Display *d, XErrorEvent *e)
+{
+	return 0;
+}
+
+static Display *open_display(void)
+{
+	if (!display) {
+		XSetErrorHandler(ignore_error);
+		display = XOpenDisplay(NULL);
+	}
+	return display;
+}
+
+/* The class name has no counterpart in X and is not compared. */
+void *FindWindow(const char *class_name, const char *window_name)
+{
+	Display *d = open_display();
+	Window root, parent, *children = NULL, found = 0;
+	unsigned int n, i;
+	char *name;
+
+	if (!d || !window_name || !XQueryTree(d, DefaultRootWindow(d), &root, &parent, &children, &n))
+		return NULL;
+	for (i = 0; i < n && !found; i++) {
+		if (XFetchName(d, children[i], &name) && name) {
+			if (strcmp(name, window_name) == 0)
+				found = children[i];
+			XFree(name);
+		}
+	}
+	if (children)
+		XFree(children);
+	return (void *)found;
+}
+
+int ShowWindowAsync(void *hwnd, int cmd)
+{
+	Display *d = open_display();
+
+	if (!hwnd || !d)
+		return 0;
+	XMapRaised(d, (Window)hwnd);
+	XSync(d, False);
+	return 1;
+}
+
+int SetForegroundWindow(void *hwnd)
+{
+	Display *d = open_display();
+
+	if (!hwnd || !d)
+		return 0;
+	XRaiseWindow(d, (Window)hwnd);
+	XSetInputFocus(d, (Window)hwnd, RevertToParent, CurrentTime);
+	XSync(d, False);
+	return 1;
+}
+
+int SystemParametersInfo(int action, int param, const char *path, int winini)
+{
+	FILE *f;
+
+	if (!path || !(f = fopen(path, "rb")))
+		return 0;
+	fclose(f);
+	printf("wallpaper: %s\n", path);
+	fflush(stdout);
+	return 1;
+}
