@@ -23,26 +23,38 @@ static Display *open_display(void)
 	return display;
 }
 
-/* The class name has no counterpart in X and is not compared. */
-void *FindWindow(const char *class_name, const char *window_name)
+/* The first window under parent, depth first, whose name is name: a top-level window, or one that a
+ * window manager has put into its frame. */
+static Window find_named(Display *d, Window parent, const char *window_name)
 {
-	Display *d = open_display();
-	Window root, parent, *children = NULL, found = 0;
+	Window root, up, *children = NULL, found = 0;
 	unsigned int n, i;
 	char *name;
 
-	if (!d || !window_name || !XQueryTree(d, DefaultRootWindow(d), &root, &parent, &children, &n))
-		return NULL;
+	if (!XQueryTree(d, parent, &root, &up, &children, &n))
+		return 0;
 	for (i = 0; i < n && !found; i++) {
 		if (XFetchName(d, children[i], &name) && name) {
 			if (strcmp(name, window_name) == 0)
 				found = children[i];
 			XFree(name);
 		}
+		if (!found)
+			found = find_named(d, children[i], window_name);
 	}
 	if (children)
 		XFree(children);
-	return (void *)found;
+	return found;
+}
+
+/* The class name has no counterpart in X and is not compared. */
+void *FindWindow(const char *class_name, const char *window_name)
+{
+	Display *d = open_display();
+
+	if (!d || !window_name)
+		return NULL;
+	return (void *)find_named(d, DefaultRootWindow(d), window_name);
 }
 
 int ShowWindowAsync(void *hwnd, int cmd)
