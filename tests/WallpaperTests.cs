@@ -152,8 +152,9 @@ namespace photostand.Tests
 			Assert.Equal(new[] { kept }, back.dirList.ConvertAll(d => d.FullName));
 			Assert.Equal(new[] { "City", "Art" }, back.keywordList);
 
+			back.SaveLog();
 			back.ResetConfig();
-			Assert.False(File.Exists(AppFile("phstdcfg.xml")));
+			Assert.False(File.Exists(AppFile("phstdcfg.xml")) || File.Exists(AppFile("phstdlog.xml")));
 			Wallpaper reset = new Wallpaper();
 			Assert.Equal(new[] { 3, 4, 0, 0, 0, 0, 0 }, new[] { reset.timePeriod, reset.dispositionStyle, reset.webLocalRatio,
 				reset.sequentialMode, reset.continueAfterDirectChange, reset.folderRecursive, reset.folderRoot });
