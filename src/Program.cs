@@ -52,9 +52,9 @@ namespace photostand
 		private static bool ActivateRunningProcess()
 		{
 			String processName = Process.GetCurrentProcess().ProcessName.ToString();
-			// The window class name is matched as it stands, so a window with a different class
-			// name is not found.
-			String classNameString = "WindowsForms10.Window.8.app.0.33c0d9d";
+			// Any window class: the class name that Windows Forms makes differs between runtimes and
+			// app domains, so only the window title is matched.
+			String classNameString = null;
 			IntPtr hwnd = FindWindow(classNameString, processName);
 			if (hwnd == IntPtr.Zero)
 			{

@@ -542,6 +542,7 @@ namespace photostand
                 {
                     rKey.SetValue("TileWallpaper", tile);
                 }
+                rKey.Close();
 
                 int r2a;
 
@@ -585,9 +586,8 @@ namespace photostand
             this.pictureFile = displayNameOfPictureFile = pictureFile;
             int r = ChangeWallpaper();
 
-            // r is only ever 0 or 1 here, or -1 on a null file, so a failed change still resyncs
-            // the sequence.
-            if (r >= 0 && sequentialMode == 1 && continueAfterDirectChange == 1)
+            // Only a change that succeeded moves the sequence to the chosen file.
+            if (r == 0 && sequentialMode == 1 && continueAfterDirectChange == 1)
             {
                 // 直接指定時に同じフォルダ名を探し、順次処理に移行する
 
@@ -762,7 +762,7 @@ namespace photostand
         public void LoadConfig()
         {
 
-            XmlReader xr;
+            XmlReader xr = null;
 
             try
             {
@@ -776,8 +776,7 @@ namespace photostand
                         switch (xr.LocalName)
                         {
                             case "changeperiod":
-                                // A non-numeric value throws into the catch below, which adds the
-                                // default folders on top of whatever was already loaded.
+                                // A non-numeric value throws into the catch below.
                                 timePeriod = Int32.Parse(xr.ReadString());
                                 break;
                             case "dispositionstyle":
@@ -824,6 +823,16 @@ namespace photostand
             }
             catch (Exception e)
             {
+                if (xr != null)
+                {
+                    xr.Close();
+                }
+                if (dirList.Count > 0)
+                {
+                    // Folders read before the error are kept, without the defaults.
+                    return;
+                }
+
                 // 初回起動用のデフォルト値
 
                 List<DirectoryInfo> initialList = new List<DirectoryInfo>();
@@ -896,10 +905,9 @@ namespace photostand
 
                 // logtime
                 xw.WriteStartElement("datelastchanged");
-                // The date is written in the current culture's format and parsed back with
-                // DateTime.Parse. A change of locale between runs makes the parse throw, and the
-                // rest of the log is then skipped.
-                xw.WriteValue(dateLastChanged.ToString());
+                // Written and parsed in the invariant culture, so a change of locale between runs
+                // still reads it.
+                xw.WriteValue(dateLastChanged.ToString(System.Globalization.CultureInfo.InvariantCulture));
                 xw.WriteEndElement();
 
                 // sequentialmode
@@ -936,7 +944,7 @@ namespace photostand
         public void LoadLog()
         {
 
-            XmlReader xr;
+            XmlReader xr = null;
 
             try
             {
@@ -947,7 +955,7 @@ namespace photostand
                 {
                     if (xr.NodeType == XmlNodeType.Element && xr.LocalName == "datelastchanged")
                     {
-                        dateLastChanged = DateTime.Parse(xr.ReadString());
+                        dateLastChanged = DateTime.Parse(xr.ReadString(), System.Globalization.CultureInfo.InvariantCulture);
                     }
 
                     if (xr.NodeType == XmlNodeType.Element && xr.LocalName == "sequencenumber")
@@ -966,6 +974,10 @@ namespace photostand
             }
             catch (Exception e)
             {
+                if (xr != null)
+                {
+                    xr.Close();
+                }
                 return;
             }
         }

@@ -53,7 +53,7 @@ namespace photostand
 			/* キーワードに応じたUriを
 			 * baseURI?keyword=キーワード
 			 * から取得 */
-			String picFetch = baseURI + "?keyword=" + this.keyword;
+			String picFetch = baseURI + "?keyword=" + WebUtility.UrlEncode(this.keyword);
 			System.IO.Stream strm = null ;
 			System.IO.StreamReader sr = null ;
 
@@ -63,6 +63,8 @@ namespace photostand
 				fail = false;
 				try
 				{
+					// An answer without a picture leaves it null, so that attempt fails.
+					pictureUri = null;
 					strm   = wc.OpenRead(picFetch);
 					sr     = new System.IO.StreamReader(strm);
 
@@ -86,18 +88,23 @@ namespace photostand
 					if (tmp.Length >= 3)
 					{
 						String refKey = tmp[0]+"//"+tmp[2]+"/";
-						wc.Headers.Add("Referer", refKey);
+						wc.Headers.Set("Referer", refKey);
 					}
 					wc.DownloadFile(pictureUri, webPictureFile);
 				}
 				catch (Exception)
 				{
 					fail = true;
+					if (strm != null)
+					{
+						strm.Close();
+					}
 
 				}
 				if (!fail)
 				{break;}
 			}
+			wc.Dispose();
 			// Returns 0 on success and 1 after every attempt has failed.
 			return fail ? 1 : 0;
 		}
