@@ -51,11 +51,10 @@ namespace photostand
 
 		private static bool ActivateRunningProcess()
 		{
-			String processName = Process.GetCurrentProcess().ProcessName.ToString();
+			String processName = Process.GetCurrentProcess().ProcessName;
 			// Any window class: the class name that Windows Forms makes differs between runtimes and
 			// app domains, so only the window title is matched.
-			String classNameString = null;
-			IntPtr hwnd = FindWindow(classNameString, processName);
+			IntPtr hwnd = FindWindow(null, processName);
 			if (hwnd == IntPtr.Zero)
 			{
 				// Retries with ".vshost" stripped so that a copy running under the debugger host
@@ -63,7 +62,7 @@ namespace photostand
 				String tName = processName.Replace(".vshost", "");
 				if (!tName.Equals(processName))
 				{
-					hwnd = FindWindow(classNameString, tName);
+					hwnd = FindWindow(null, tName);
 				}
 			}
 			

@@ -460,7 +460,7 @@ namespace photostand
                                 if (!this.isLocalPicture && (wimg.Width * rect.Height / (wimg.Height * 75 / 100)) < rect.Width)
                                 {
                                     Rectangle rect2 = new Rectangle(0, 0, wimg.Width, wimg.Height * 75 / 100);
-                                    tmpImage = (Bitmap)wimg.Clone(rect2, wimg.PixelFormat);
+                                    tmpImage = wimg.Clone(rect2, wimg.PixelFormat);
                                     // The clone is a separate bitmap, so the original is released
                                     // here. wimg is pointed at the clone so the finally block
                                     // disposes it.
@@ -551,7 +551,7 @@ namespace photostand
                 r2a = WinAPI.SystemParametersInfo(WinAPI.SPI_SETDESKWALLPAPER, 1, picFile, WinAPI.SPIF_SENDCHANGE);
                 if (r2a == 0)
                 {
-                    throw new Exception("Error in SystemParametersInfo" + picFile.ToString());
+                    throw new Exception("Error in SystemParametersInfo" + picFile);
                 }
 
                 // The timestamp and log are updated only after the system call succeeds. Every
