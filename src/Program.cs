@@ -59,23 +59,23 @@ namespace photostand
 			{
 				// Retries with ".vshost" stripped so that a copy running under the debugger host
 				// process is matched too.
-				String tName = processName.Replace(".vshost", "");
-				if (!tName.Equals(processName))
+				String nameWithoutVshost = processName.Replace(".vshost", "");
+				if (!nameWithoutVshost.Equals(processName))
 				{
-					hwnd = FindWindow(null, tName);
+					hwnd = FindWindow(null, nameWithoutVshost);
 				}
 			}
 			
 			if (hwnd == IntPtr.Zero) return false;
 
-			bool result1 = ShowWindowAsync(hwnd, SW_RESTORE);
-			bool result2 = SetForegroundWindow(hwnd);
+			bool restored = ShowWindowAsync(hwnd, SW_RESTORE);
+			bool foregrounded = SetForegroundWindow(hwnd);
 
 			// The message shows which call failed, as flags for restore and foreground.
-			if (!result1 || !result2)
+			if (!restored || !foregrounded)
 			{
 				MessageBox.Show(photostand.Properties.Resources.isAlreadyRunning + "(" +
-				                (result1 ? "1" : "0") + "," + (result2 ? "1" : "0") + ")");
+				                (restored ? "1" : "0") + "," + (foregrounded ? "1" : "0") + ")");
 			}
 			
 			return true;

@@ -530,26 +530,26 @@ namespace photostand
                         break;
                 }
 
-                string r1 = (string)rKey.GetValue("WallpaperStyle");
-                string r2 = (string)rKey.GetValue("TileWallpaper");
+                string currentStyle = (string)rKey.GetValue("WallpaperStyle");
+                string currentTile = (string)rKey.GetValue("TileWallpaper");
 
-                if (!style.Equals(r1))
+                if (!style.Equals(currentStyle))
                 {
                     rKey.SetValue("WallpaperStyle", style);
                 }
 
-                if (!tile.Equals(r2))
+                if (!tile.Equals(currentTile))
                 {
                     rKey.SetValue("TileWallpaper", tile);
                 }
                 rKey.Close();
 
-                int r2a;
+                int result;
 
                 // SPIF_SENDCHANGE broadcasts the change so the desktop picks up the registry
                 // values written just above. Those values must be set first.
-                r2a = WinAPI.SystemParametersInfo(WinAPI.SPI_SETDESKWALLPAPER, 1, picFile, WinAPI.SPIF_SENDCHANGE);
-                if (r2a == 0)
+                result = WinAPI.SystemParametersInfo(WinAPI.SPI_SETDESKWALLPAPER, 1, picFile, WinAPI.SPIF_SENDCHANGE);
+                if (result == 0)
                 {
                     throw new Exception("Error in SystemParametersInfo" + picFile);
                 }

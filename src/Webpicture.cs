@@ -84,11 +84,11 @@ namespace photostand
 					strm.Close();
 					sr.Close();
 
-					String[] tmp = pictureUri.Split('/');
-					if (tmp.Length >= 3)
+					String[] uriParts = pictureUri.Split('/');
+					if (uriParts.Length >= 3)
 					{
-						String refKey = tmp[0]+"//"+tmp[2]+"/";
-						wc.Headers.Set("Referer", refKey);
+						String referer = uriParts[0]+"//"+uriParts[2]+"/";
+						wc.Headers.Set("Referer", referer);
 					}
 					wc.DownloadFile(pictureUri, webPictureFile);
 				}
